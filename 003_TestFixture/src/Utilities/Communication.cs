@@ -1,0 +1,10 @@
+namespace TestFixture.Utilities
+{
+    /// <summary>
+    /// Base for the connection settings a test uses.
+    /// </summary>
+    public class Communication
+    {
+        public string Name { get; set; }
+    }
+}

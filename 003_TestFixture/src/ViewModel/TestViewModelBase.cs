@@ -1,0 +1,15 @@
+using TestFixture.Utilities;
+
+namespace TestFixture.ViewModel
+{
+    public class TestViewModelBase : ViewModelBase
+    {
+        /// <summary>
+        /// Adds nothing to ViewModelBase.
+        /// </summary>
+        public TestViewModelBase()
+            : base()
+        {
+        }
+    }
+}

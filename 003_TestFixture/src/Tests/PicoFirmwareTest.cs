@@ -127,7 +127,7 @@ namespace TestFixture.Tests
             }
             this.sshClient = sshClient;
 
-            if (firmwareFilePath == null && firmwareFilePath.Count() < 2)
+            if (firmwareFilePath == null || firmwareFilePath.Count() < 2)
             {
                 throw new ArgumentNullException("firmwareFilePath");
             }

@@ -127,7 +127,7 @@ namespace TestFixture.Tests
         private string CreateMetaData()
         {
             string metaData = String.Empty;
-            if (communicationType == CommunicationType.Direct)
+            if (communicationType == CommunicationType.Serial)
             {
                 metaData = String.Format("This test will test port {0} at {1} baud rate.", communications.SerialPort, communications.BaudRate);
             }
@@ -166,7 +166,7 @@ namespace TestFixture.Tests
 			V15NetLib.V15NetError communicationsError = V15NetLib.V15NetError.Success;
 
 			//configure communications
-			if (communicationType == CommunicationType.Direct)
+			if (communicationType == CommunicationType.Serial)
 			{
 				communicationsError = communications.ConfigureDirect();
 			}

@@ -369,7 +369,7 @@ namespace TestFixture.Utilities
                     v1500V3Info.SerialPort = serialInfo.Port;
                     directoryPath = System.IO.Path.Combine(directoryPath, @"Privifen\Test Fixture\" + serialTestElement.File.Source);
 
-                    return new TestCommunication(v1500V3Info, CommunicationType.Serial, testElement.Description, directoryPath, serialTestElement.File.Destination, handleSourceFileErrors);
+                    return new TestCommunication(v1500V3Info, Tests.CommunicationType.Serial, testElement.Description, directoryPath, serialTestElement.File.Destination, handleSourceFileErrors);
                 }
                 //Ethernet connection
                 else if (ethernetTestElement != null)
@@ -379,7 +379,7 @@ namespace TestFixture.Utilities
                     v1500V3Info.EthernetPort = ethernetInfo.Port;
                     directoryPath = System.IO.Path.Combine(directoryPath, @"Privifen\Test Fixture\" + ethernetTestElement.File.Source);
 
-                    return new TestCommunication(v1500V3Info, CommunicationType.Ethernet, testElement.Description, directoryPath, ethernetTestElement.File.Destination, handleSourceFileErrors);
+                    return new TestCommunication(v1500V3Info, Tests.CommunicationType.Ethernet, testElement.Description, directoryPath, ethernetTestElement.File.Destination, handleSourceFileErrors);
                 }
             }
             catch (FileNotFoundException)

@@ -76,13 +76,14 @@ namespace TestFixture.UnitTests
                     this.Port, version, DefaultUserName, DefaultPassword, UserName, Password),
                 WorkingDirectory = Path.Combine(TestEnvironment.RepositoryPath, "stubs", "pico-device"),
                 UseShellExecute = false,
-                RedirectStandardOutput = true
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
             };
             this.process = Process.Start(startInfo);
             string line = this.process.StandardOutput.ReadLine();
             if (line == null || !line.Contains("listening"))
             {
-                throw new InvalidOperationException("The Pico stand-in did not start.");
+                throw new InvalidOperationException("The Pico stand-in did not start: " + this.process.StandardError.ReadToEnd());
             }
         }
 

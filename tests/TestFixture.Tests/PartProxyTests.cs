@@ -66,6 +66,27 @@ namespace TestFixture.UnitTests
         }
 
         [Fact]
+        public void LoadingANewTreeReleasesTheTestsItReplaces()
+        {
+            AssemblyType radios = new AssemblyType("200");
+            Identifier part = AddPart(radios, "3001", "01", "Pico radio");
+            PicoFirmwareTest test = new PicoFirmwareTest(new SSHClient("127.0.0.1", 22, "user", "password"), "user", "password", "admin", "secret",
+                new[] { "XM.bin", "XW.bin" }, "XM.v5.6.2", new[] { "XM.v5.6.2" }, "unknown.log", "Firmware");
+            part.Tests.Add(test);
+            PartProxy.Instance.LoadAssemblies(new[] { radios });
+            PartProxy.Instance.SelectedPart = part;
+            int notifications = 0;
+            test.PropertyChanged += (sender, e) => notifications++;
+
+            PartProxy.Instance.LoadAssemblies(new[] { new AssemblyType("300") });
+            test.AwaitingFirmwareVerification = true;
+
+            Assert.Equal(0, notifications);
+            Assert.Null(PartProxy.Instance.SelectedPart);
+            Assert.Equal("300", PartProxy.Instance.AssemblyTypes.Single().Value);
+        }
+
+        [Fact]
         public void RunTestsRunsTheSelectedPartsTests()
         {
             AssemblyType controllers = new AssemblyType("100");

@@ -85,7 +85,7 @@ namespace TestFixture.UnitTests
         }
 
         [Fact]
-        public void UnknownVersionIsLoggedAndWaitsForTheOperator()
+        public async Task UnknownVersionIsLoggedAndWaitsForTheOperator()
         {
             using (PicoDevice device = new PicoDevice("XM.v9.9.9"))
             {
@@ -96,7 +96,7 @@ namespace TestFixture.UnitTests
                 Assert.Equal(TestCode.UserPending, test.State.TestCode);
                 Assert.Contains("XM.v9.9.9", File.ReadAllText(this.UnknownFirmwareLogPath));
                 test.NoCommand.Execute(null);
-                run.Wait();
+                await run;
                 Assert.Equal(TestCode.Failed, test.State.TestCode);
                 Assert.Contains("was not attempted", test.State.ResultMessage);
                 Assert.Equal("XM.v9.9.9", ReadVersion(device));
@@ -104,7 +104,7 @@ namespace TestFixture.UnitTests
                 run = Task.Run(() => test.Run(new DoWorkEventArgs(null)));
                 WaitFor(() => test.AwaitingFirmwareVerification);
                 test.YesCommand.Execute(null);
-                run.Wait();
+                await run;
                 Assert.Equal(TestCode.Passed, test.State.TestCode);
                 Assert.Equal(Target, ReadVersion(device));
             }

@@ -37,6 +37,17 @@ namespace TestFixture.Tests
         public abstract void Reset();
 
         /// <summary>
+        /// Sets the code, progress and message, and passes them on to the State.
+        /// </summary>
+        protected void UpdateState(TestCode testCode, int progress, string message)
+        {
+            this.TestCode = testCode;
+            this.ProgressValue = progress;
+            this.ResultMessage = message;
+            this.State.Update(this.TestCode, this.ProgressValue, this.ResultMessage);
+        }
+
+        /// <summary>
         /// Drops the test's event subscribers.
         /// </summary>
         public virtual void RemoveAllSubscriptions()

@@ -196,10 +196,7 @@ namespace TestFixture.Tests
         private void Update(TestCode testCode, int progress, string message, bool awaitingNumber = false)
         {
             AwaitingDocumentNumber = awaitingNumber;
-            this.TestCode = testCode;
-            ProgressValue = progress;
-            ResultMessage = message;
-            State.Update(this.TestCode, ProgressValue, ResultMessage);
+            UpdateState(testCode, progress, message);
         }
 
         /// <summary>

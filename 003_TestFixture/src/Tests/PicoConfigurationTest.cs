@@ -95,7 +95,7 @@ namespace TestFixture.Tests
 
         public override void Reset()
         {
-            Update(TestCode.Pending, 0, String.Empty);
+            UpdateState(TestCode.Pending, 0, String.Empty);
         }
 
         /// <summary>
@@ -111,31 +111,31 @@ namespace TestFixture.Tests
         {
             try
             {
-                Update(TestCode.Running, 10, "Connecting...");
+                UpdateState(TestCode.Running, 10, "Connecting...");
                 Connect(arguments.DefaultHostName, arguments.DefaultCredentials);
 
-                Update(TestCode.Running, 20, "Retrieving name...");
+                UpdateState(TestCode.Running, 20, "Retrieving name...");
                 string name = nameServiceClient.GetNextName(arguments.ComponentCode);
                 string passPhrase = CreatePassPhrase();
 
-                Update(TestCode.Running, 30, "Uploading configuration...");
+                UpdateState(TestCode.Running, 30, "Uploading configuration...");
                 string configuration = CreateConfiguration(name, passPhrase);
                 sshClient.UploadFile(new MemoryStream(Encoding.UTF8.GetBytes(configuration)), RemoteConfigurationPath);
                 sshClient.SendCommand("cfgmtd -w -p /etc/");
                 sshClient.SendCommand("reboot");
 
-                Update(TestCode.Running, 50, "Reconnecting...");
+                UpdateState(TestCode.Running, 50, "Reconnecting...");
                 ConnectAfterRestart();
                 if (sshClient.SendCommand("cat " + RemoteConfigurationPath) != configuration)
                 {
-                    Update(TestCode.Failed, 100, "The configuration on the radio does not match the configuration sent.");
+                    UpdateState(TestCode.Failed, 100, "The configuration on the radio does not match the configuration sent.");
                     return;
                 }
 
-                Update(TestCode.Running, 70, "Connecting over Wi-Fi...");
+                UpdateState(TestCode.Running, 70, "Connecting over Wi-Fi...");
                 if (!wifiClient.Connect(name, passPhrase))
                 {
-                    Update(TestCode.Failed, 100, String.Format("Unable to join the Wi-Fi network {0}.", name));
+                    UpdateState(TestCode.Failed, 100, String.Format("Unable to join the Wi-Fi network {0}.", name));
                     return;
                 }
                 try
@@ -147,15 +147,15 @@ namespace TestFixture.Tests
                     wifiClient.Disconnect();
                 }
 
-                Update(TestCode.Running, 90, "Printing label...");
+                UpdateState(TestCode.Running, 90, "Printing label...");
                 WriteLog(name, passPhrase);
                 PrintLabel(name, passPhrase);
 
-                Update(TestCode.Passed, 100, String.Format("Radio {0} was configured successfully.", name));
+                UpdateState(TestCode.Passed, 100, String.Format("Radio {0} was configured successfully.", name));
             }
             catch (Exception ex)
             {
-                Update(TestCode.Failed, 100, String.Format("An error has occurred: {0}{1}", Environment.NewLine, ex.Message));
+                UpdateState(TestCode.Failed, 100, String.Format("An error has occurred: {0}{1}", Environment.NewLine, ex.Message));
             }
         }
 
@@ -227,14 +227,6 @@ namespace TestFixture.Tests
             {
                 document.Print();
             }
-        }
-
-        private void Update(TestCode testCode, int progress, string message)
-        {
-            this.TestCode = testCode;
-            ProgressValue = progress;
-            ResultMessage = message;
-            State.Update(this.TestCode, ProgressValue, ResultMessage);
         }
     }
 }

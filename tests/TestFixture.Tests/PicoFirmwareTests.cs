@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using TestFixture.Tests;
@@ -28,13 +29,13 @@ namespace TestFixture.UnitTests
         /// Builds the test as PartsXmlParser.CreatePicoFirmwareTest does, with an XM image that
         /// carries the given version.
         /// </summary>
-        private PicoFirmwareTest CreateTest(PicoDevice device, string imageVersion, int timeoutSeconds = 20)
+        private PicoFirmwareTest CreateTest(PicoDevice device, string imageVersion, int timeoutSeconds = 20, string target = Target)
         {
             string xmImage = Path.Combine(this.directory, "XM.bin");
             File.WriteAllText(xmImage, imageVersion + "\nimage\n");
             SSHClient sshClient = new SSHClient("127.0.0.1", device.Port, PicoDevice.UserName, PicoDevice.Password);
             return new PicoFirmwareTest(sshClient, PicoDevice.DefaultUserName, PicoDevice.DefaultPassword, PicoDevice.UserName, PicoDevice.Password,
-                new[] { xmImage, Path.Combine(this.directory, "XW.bin") }, Target, new[] { Older, Target }, this.UnknownFirmwareLogPath, "Firmware",
+                new[] { xmImage, Path.Combine(this.directory, "XW.bin") }, target, new[] { Older, Target }, this.UnknownFirmwareLogPath, "Firmware",
                 TimeSpan.FromSeconds(timeoutSeconds));
         }
 
@@ -81,6 +82,59 @@ namespace TestFixture.UnitTests
                 Assert.Equal(TestCode.Passed, test.State.TestCode);
                 Assert.Equal("Firmware was updated successfully.", test.State.ResultMessage);
                 Assert.Equal(Target, ReadVersion(device));
+            }
+        }
+
+        [Fact]
+        public void TargetWithoutTheFamilyPrefixIsFoundAfterTheUpdate()
+        {
+            using (PicoDevice device = new PicoDevice(Older))
+            {
+                PicoFirmwareTest test = CreateTest(device, Target, 5, "v5.6.2");
+
+                test.Run(new DoWorkEventArgs(null));
+
+                Assert.Equal("Firmware was updated successfully.", test.State.ResultMessage);
+            }
+        }
+
+        /// <summary>
+        /// A stream whose second read fails once, as an upload that breaks off part way.
+        /// </summary>
+        private sealed class StreamThatBreaksOnce : MemoryStream
+        {
+            private bool broken;
+
+            public StreamThatBreaksOnce(byte[] buffer) : base(buffer)
+            {
+            }
+
+            public override int Read(byte[] buffer, int offset, int count)
+            {
+                if (!this.broken && this.Position > 0)
+                {
+                    this.broken = true;
+                    throw new IOException("The upload broke off.");
+                }
+                return base.Read(buffer, offset, count);
+            }
+        }
+
+        [Fact]
+        public void UploadRetriedAfterABreakSendsTheWholeFile()
+        {
+            using (PicoDevice device = new PicoDevice(Target))
+            {
+                byte[] image = Enumerable.Range(0, 100000).Select(x => (byte)(x * 7)).ToArray();
+                SSHClient sshClient = new SSHClient("127.0.0.1", device.Port, PicoDevice.UserName, PicoDevice.Password);
+
+                Task upload = Task.Run(() => sshClient.UploadFile(new StreamThatBreaksOnce(image), "/tmp/fwupdate.bin"));
+
+                Assert.True(upload.Wait(TimeSpan.FromSeconds(20)));
+                using (MemoryStream uploaded = (MemoryStream)sshClient.DownloadFile("/tmp/fwupdate.bin"))
+                {
+                    Assert.Equal(image, uploaded.ToArray());
+                }
             }
         }
 

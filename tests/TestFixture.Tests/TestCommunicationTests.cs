@@ -72,6 +72,23 @@ namespace TestFixture.UnitTests
 
             Assert.Equal(TestCode.Failed, test.State.TestCode);
             Assert.StartsWith("Unable to connect to controller.", test.State.ResultMessage);
+            Assert.Contains("ERR_SOCKET_CANNOT_RESOLVE_HOST", test.State.ResultMessage);
+        }
+
+        [Fact]
+        public void TransferAbortedOnceRunsAgainOnTheSameLink()
+        {
+            V1500V3Communications communications = new V1500V3Communications { HardwareAddress = 1, BaudRate = 19200, SerialPort = 1 };
+            TestCommunication test = new TestCommunication(communications, CommunicationType.Serial, "Controller link", CreateSourceFile(1000), "SAMPLE.TXT", true);
+            EventHandler<TransferProgressEventArgs> abort = (sender, e) => communications.AbortCommunications();
+
+            communications.OnTransferProgress += abort;
+            test.Run(new DoWorkEventArgs(null));
+            Assert.Equal(TestCode.Failed, test.State.TestCode);
+
+            communications.OnTransferProgress -= abort;
+            test.Run(new DoWorkEventArgs(null));
+            Assert.Equal(TestCode.Passed, test.State.TestCode);
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using TestFixture.Tests;
 using Xunit;
@@ -21,6 +22,18 @@ namespace TestFixture.UnitTests
             Assert.Equal(Color.DarkOrange, new SubTestResultArguments(TestCode.Aborted).TextColor);
             Assert.Equal("Running...", new SubTestResultArguments(TestCode.Running).TestCodeString);
             Assert.Null(new SubTestResultArguments(TestCode.UserPending).TestCodeString);
+        }
+
+        [Fact]
+        public void MetadataChangeNamesTheBoundProperty()
+        {
+            TestState state = new TestState();
+            List<string> names = new List<string>();
+            state.PropertyChanged += (sender, e) => names.Add(e.PropertyName);
+
+            state.Metadata = "This test will test port 1 at 19200 baud rate.";
+
+            Assert.Equal(new[] { "Metadata" }, names);
         }
     }
 }

@@ -78,6 +78,7 @@ namespace TestFixture.Label_Printing
       var renderedBarcode = wr.Write(wifiInfo);
 
       ev.Graphics.DrawImage(renderedBarcode, new Point(0, 0));
+      renderedBarcode.Dispose();
 
       ev.HasMorePages = false;
     }
@@ -111,6 +112,7 @@ namespace TestFixture.Label_Printing
       // Text starts right of the QR image, whose width comes from the rendered bitmap rather than
       // the requested 80.
       var leftPoint = renderedBarcode.Width;
+      renderedBarcode.Dispose();
 
       float linesPerPage = 0;
       float yPosQR = 0;
@@ -145,6 +147,8 @@ namespace TestFixture.Label_Printing
 
       ev.Graphics.DrawString(this.PartNumber, printFontSmall, Brushes.Black, calHeight, partStart, new StringFormat());
       ev.Graphics.DrawString(String.Format("SN: {0}", this.SerialNumber), printFontSmall, Brushes.Black, calHeight, serialStart, new StringFormat());
+      printFont.Dispose();
+      printFontSmall.Dispose();
 
       ev.HasMorePages = false;
     }
@@ -176,6 +180,7 @@ namespace TestFixture.Label_Printing
         count++;
       }
 
+      printFont.Dispose();
       ev.HasMorePages = false;
     }
   }

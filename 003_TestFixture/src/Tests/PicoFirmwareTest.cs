@@ -218,8 +218,8 @@ namespace TestFixture.Tests
                         }
                     }
 
-                    // A substring match counts as up to date here, but after an update the version
-                    // must equal the target exactly, ignoring case.
+                    // A substring match counts as up to date, here and after an update, where case
+                    // is ignored.
                     if (!currentFirmwareVersion.Contains(targetFirmwareVersion))
                     {
                         Update(TestCode.Running, 55, "Uploading firmware...");
@@ -236,7 +236,7 @@ namespace TestFixture.Tests
                             if (TryConnect())
                             {
                                 currentFirmwareVersion = GetFirmwareVersion();
-                                if (currentFirmwareVersion.Equals(targetFirmwareVersion, StringComparison.OrdinalIgnoreCase))
+                                if (currentFirmwareVersion.IndexOf(targetFirmwareVersion, StringComparison.OrdinalIgnoreCase) >= 0)
                                 {
                                     Update(TestCode.Passed, 100, "Firmware was updated successfully.");
                                     return;
@@ -356,9 +356,9 @@ namespace TestFixture.Tests
         /// </summary>
         private void HandleResponse(bool response)
         {
+            userResponse = response;
             halted = false;
             AwaitingFirmwareVerification = false;
-            userResponse = response;            
         }
 
         private void WriteLog(string version)

@@ -176,7 +176,10 @@ namespace TestFixture.Tests
 			}
 
 			//connect to controller
-			communicationsError = communications.Connect();
+			if (communicationsError == V15NetLib.V15NetError.Success)
+			{
+				communicationsError = communications.Connect();
+			}
 
 			//verify controller connection
 			if (communicationsError == V15NetLib.V15NetError.Success)
@@ -197,7 +200,7 @@ namespace TestFixture.Tests
             try
             {
                 Update("Reading source file...");
-                sendStream = new FileStream(sourceFileName, FileMode.Open);
+                sendStream = new FileStream(sourceFileName, FileMode.Open, FileAccess.Read);
 
                 //send file
                 Update("Sending file...");
@@ -258,7 +261,7 @@ namespace TestFixture.Tests
 			FileStream sendStream = null;
 			try
 			{
-				sendStream = new FileStream(sourceFileName, FileMode.Open);
+				sendStream = new FileStream(sourceFileName, FileMode.Open, FileAccess.Read);
 				return CompareStreams(stream, sendStream);
 			}
 			finally

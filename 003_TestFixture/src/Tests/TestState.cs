@@ -51,9 +51,7 @@ namespace TestFixture.Tests
             set
             {
                 metaData = value;
-                // The event is raised as "MetaData", which differs in case from the property name
-                // Metadata.
-                OnPropertyChanged("MetaData");
+                OnPropertyChanged("Metadata");
             }
         }
 

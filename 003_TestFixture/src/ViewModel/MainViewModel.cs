@@ -70,7 +70,7 @@ namespace TestFixture.ViewModel
             {
                 // FileMode.Open throws if the file is missing; that exception lands in the catch
                 // below like a parse error.
-                using (FileStream stream = new FileStream(this.ConfigurationFilePath, FileMode.Open))
+                using (FileStream stream = new FileStream(this.ConfigurationFilePath, FileMode.Open, FileAccess.Read))
                 {
                     var assemblyTypes = PartsXmlParser.Load(stream, this.DoErrorHandlingOnSampleFiles);
                     PartProxy.Instance.LoadAssemblies(assemblyTypes);

@@ -161,12 +161,13 @@ namespace TestFixture.Tests.Communications
         DateTime finishTime = DateTime.Now.Add(TransmitTimeout);
         string exceptionMessage = String.Empty;
 
-        // Retries until the 30 second budget runs out, with no pause between attempts; a retry
-        // after a partial upload reuses the stream at its current position.
+        // Retries until the 30 second budget runs out, with no pause between attempts; each
+        // attempt sends the stream from its start.
         while (finishTime > DateTime.Now)
         {
           try
           {
+            file.Position = 0;
             this.scpClient.Connect();
             this.scpClient.Upload(file, path);
             return;
@@ -247,8 +248,10 @@ namespace TestFixture.Tests.Communications
     {
       if (this.client != null)
       {
-        // Unhooks the old client so its errors are no longer forwarded once it is replaced.
+        // Unhooks and closes the old client so its errors are no longer forwarded and its session
+        // does not stay open once it is replaced.
         this.client.ErrorOccurred -= OnErrorOccurred;
+        this.client.Dispose();
       }
 
       this.client = new SshClient(this.hostName, this.port, this.UserName, this.password);

@@ -26,11 +26,10 @@ namespace TestFixture.Tests.Communications
 
     /// <summary>
     /// Only sets a flag; transfers check it between blocks, so the block in flight still completes.
+    /// Each transfer clears the flag when it starts.
     /// </summary>
     public void AbortCommunications()
     {
-      // The flag is never cleared here, so once set every later transfer on this instance returns
-      // Cancel.
       this.cancel = true;
     }
 
@@ -56,6 +55,8 @@ namespace TestFixture.Tests.Communications
       {
         throw new ArgumentNullException("stream");
       }
+
+      this.cancel = false;
 
       // The whole input is buffered so its length is known before the send header announces the
       // file size.
@@ -83,6 +84,7 @@ namespace TestFixture.Tests.Communications
     public V15NetError ReceiveFile(string fileName, out Stream stream)
     {
       stream = null;
+      this.cancel = false;
 
       object messageByteObject = null;
 
@@ -91,13 +93,13 @@ namespace TestFixture.Tests.Communications
       V15NetError e = this.InitializeReceiveFile(fileName, out noObj, out fileSize);
 
       // A zero size reported by the controller skips the block loop and is reported as
-      // FileNotFound below.
+      // FileNotFound below, unless the header already failed.
       if (fileSize > 0 && !this.cancel && e == V15NetError.Success)
       {
         e = this.StreamFileFromSign(noObj, fileSize, out messageByteObject);
       }
 
-      if (fileSize == 0)
+      if (fileSize == 0 && e == V15NetError.Success)
       {
         e = V15NetError.FileNotFound;
       }

@@ -29,7 +29,10 @@ namespace TestFixture.Tests.Module_Bootload_Test
             topLeft = graph[assemblyIndex];
 
             Rectangle rectangle = new Rectangle(topLeft, moduleSize);
-            return new Bitmap(source).Clone(rectangle, source.PixelFormat);
+            using (Bitmap copy = new Bitmap(source))
+            {
+                return copy.Clone(rectangle, source.PixelFormat);
+            }
         }
 
         /// <summary>

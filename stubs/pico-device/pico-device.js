@@ -34,7 +34,14 @@ let files = new Map();
 let savedConfiguration = null;
 const clients = new Set();
 
-const server = new Server({ hostKeys: [utils.generateKeyPairSync('ed25519').private] }, (client) => {
+// ssh2's ed25519 key generation gives a key that it cannot parse about once in 256, so that one is
+// made again.
+let hostKey;
+do {
+  hostKey = utils.generateKeyPairSync('ed25519').private;
+} while (utils.parseKey(hostKey) instanceof Error);
+
+const server = new Server({ hostKeys: [hostKey] }, (client) => {
   clients.add(client);
   client.on('close', () => clients.delete(client));
   client.on('error', () => clients.delete(client));

@@ -12,7 +12,7 @@ namespace TestFixture.UnitTests
         public void ShippedSampleDeserializesIntoTheElementClasses()
         {
             Configuration configuration;
-            using (Stream stream = File.OpenRead(Path.Combine(TestEnvironment.RepositoryPath, "003_TestFixture", "Configuration.xml")))
+            using (Stream stream = File.OpenRead(Path.Combine(TestEnvironment.RepositoryPath, "TestFixture", "Configuration.xml")))
             {
                 configuration = (Configuration)new XmlSerializer(typeof(Configuration)).Deserialize(stream);
             }

@@ -21,7 +21,7 @@ namespace TestFixture.UnitTests
 
         private static string ShippedFile(string name)
         {
-            return Path.Combine(TestEnvironment.RepositoryPath, "003_TestFixture", name);
+            return Path.Combine(TestEnvironment.RepositoryPath, "TestFixture", name);
         }
 
         /// <summary>

@@ -78,7 +78,7 @@ namespace TestFixture.Tests.Communications {
     /// 3 + 2 + 11 equals 16 bytes.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1)]
-    public struct M2_COMMAND_RECIEVE_FIlEBLOCK {
+    public struct M2_COMMAND_RECIEVE_FILEBLOCK {
       public Byte protocol;
       public Byte command;
       public Byte option;
@@ -91,7 +91,7 @@ namespace TestFixture.Tests.Communications {
     /// 3 + 5 + 246 equals 254 bytes; the error byte replaces the option byte used in requests.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1)]
-    public struct M2_COMMAND_RECIEVE_FILEBlOCK_RESPONSE {
+    public struct M2_COMMAND_RECIEVE_FILEBLOCK_RESPONSE {
       public Byte protocol;
       public Byte command;
       public Byte error;

@@ -135,19 +135,19 @@ namespace TestFixture.Tests.Communications
     /// </summary>
     private ushort NumberOfBlocks(long fileSize)
     {
-      if (fileSize % 246 != 0)
+      if (fileSize % NetworkDefines.MAX_FILEDATA != 0)
       {
-        return (ushort)((fileSize / 246) + 1);
+        return (ushort)((fileSize / NetworkDefines.MAX_FILEDATA) + 1);
       }
       else
       {
-        return (ushort)(fileSize / 246);
+        return (ushort)(fileSize / NetworkDefines.MAX_FILEDATA);
       }
     }
 
     private V15NetError InitializeSendFile(uint fileSize, string fileName, DateTime date, out ushort numberOfBlocks)
     {
-      numberOfBlocks = this.NumberOfBlocks((long)fileSize);
+      numberOfBlocks = this.NumberOfBlocks(fileSize);
 
       NetworkDefines.M2_COMMAND_SEND_FILE packet = default(NetworkDefines.M2_COMMAND_SEND_FILE);
       this.GenerateSendFilePacket(ref packet, fileName, date, numberOfBlocks, fileSize);
@@ -162,7 +162,7 @@ namespace TestFixture.Tests.Communications
       Marshal.FreeHGlobal(ptr);
 
       object eb;
-      return this.GenericCommand(this.HardwareAddress, arr, (short)size, out eb, (short)8);
+      return this.GenericCommand(this.HardwareAddress, arr, (short)size, out eb, 8);
     }
 
     private V15NetError InitializeReceiveFile(string fileName, out ushort blocks, out int fileSize)
@@ -179,7 +179,7 @@ namespace TestFixture.Tests.Communications
       Marshal.FreeHGlobal(ptr);
 
       object eb;
-      V15NetError e = this.GenericCommand(this.HardwareAddress, arr, (short)size, out eb, (short)153);
+      V15NetError e = this.GenericCommand(this.HardwareAddress, arr, (short)size, out eb, 153);
       blocks = 0;
       fileSize = 0;
       if (e == 0)
@@ -242,7 +242,7 @@ namespace TestFixture.Tests.Communications
             fileBlock.blockNumber = i;
             // The last block reads fewer bytes, and the array is not cleared, so its tail keeps
             // bytes from the previous block.
-            bufferStream.Read(fileBlock.fileData, 0, 246);
+            bufferStream.Read(fileBlock.fileData, 0, NetworkDefines.MAX_FILEDATA);
             e = this.SendFileBlock(fileBlock, out obj);
 
             if (this.OnTransferProgress != null)
@@ -277,10 +277,10 @@ namespace TestFixture.Tests.Communications
       // Sized from the reported file size; the last block copies only the remainder so nothing is
       // written past the end.
       byte[] data = new byte[fileSize];
-      NetworkDefines.M2_COMMAND_RECIEVE_FIlEBLOCK fileBlock = default(NetworkDefines.M2_COMMAND_RECIEVE_FIlEBLOCK);
+      NetworkDefines.M2_COMMAND_RECIEVE_FILEBLOCK fileBlock = default(NetworkDefines.M2_COMMAND_RECIEVE_FILEBLOCK);
       this.AddReceiveFileBlockCommand(ref fileBlock);
 
-      int temp = 0;
+      int offset = 0;
 
       try
       {
@@ -295,22 +295,22 @@ namespace TestFixture.Tests.Communications
             var received = obj as byte[];
             if (i == numBlocks)
             {
-              int remainder = fileSize - temp;
+              int remainder = fileSize - offset;
               for (int k = 0; k < remainder; k++)
               {
                 // Data starts after an 8 byte header in each response. Example: 500 bytes gives
                 // blocks of 246, 246, then 8.
-                data[k + temp] = received[k + 8];
+                data[k + offset] = received[k + NetworkDefines.RECIEVED_FILEBLOCK_RESPONSE_DATA_OFFSET];
               }
             }
             else
             {
-              for (int k = 0; k < 246; k++)
+              for (int k = 0; k < NetworkDefines.MAX_FILEDATA; k++)
               {
-                data[k + temp] = received[k + 8];
+                data[k + offset] = received[k + NetworkDefines.RECIEVED_FILEBLOCK_RESPONSE_DATA_OFFSET];
               }
 
-              temp += 246;
+              offset += NetworkDefines.MAX_FILEDATA;
             }
           }
 
@@ -354,13 +354,13 @@ namespace TestFixture.Tests.Communications
     {
       int numCharacters = fileName.Length;
 
-      if (numCharacters > 110)
+      if (numCharacters > NetworkDefines.MAX_FILE_NAME)
       {
-        name = fileName.ToCharArray(0, 110);
+        name = fileName.ToCharArray(0, NetworkDefines.MAX_FILE_NAME);
       }
-      else if (numCharacters < 110)
+      else if (numCharacters < NetworkDefines.MAX_FILE_NAME)
       {
-        name = new char[110];
+        name = new char[NetworkDefines.MAX_FILE_NAME];
         fileName.CopyTo(0, name, 0, numCharacters);
       }
       else
@@ -400,9 +400,9 @@ namespace TestFixture.Tests.Communications
       this.ConvertStringToCharArray(out sendFilePacketStruct.fileName, fileName);
       sendFilePacketStruct.seconds = (uint)seconds;
       sendFilePacketStruct.blocks = blocks;
-      sendFilePacketStruct.blockSize = 246;
+      sendFilePacketStruct.blockSize = NetworkDefines.MAX_FILEDATA;
       sendFilePacketStruct.fileSize = fileSize;
-      sendFilePacketStruct.reserved = new byte[11];
+      sendFilePacketStruct.reserved = new byte[NetworkDefines.RESERVED_SEND_FILE];
     }
 
     private void AddSendFileBlockCommand(ref NetworkDefines.M2_COMMAND_SEND_FILEBLOCK fileBlockStruct)
@@ -410,16 +410,16 @@ namespace TestFixture.Tests.Communications
       fileBlockStruct.protocol = 128;
       fileBlockStruct.command = 5;
       fileBlockStruct.option = 0;
-      fileBlockStruct.reserved = new byte[4];
-      fileBlockStruct.fileData = new byte[246];
+      fileBlockStruct.reserved = new byte[NetworkDefines.RESERVED_SEND_FILEBLOCK];
+      fileBlockStruct.fileData = new byte[NetworkDefines.MAX_FILEDATA];
     }
 
-    private void AddReceiveFileBlockCommand(ref NetworkDefines.M2_COMMAND_RECIEVE_FIlEBLOCK fileBlockStruct)
+    private void AddReceiveFileBlockCommand(ref NetworkDefines.M2_COMMAND_RECIEVE_FILEBLOCK fileBlockStruct)
     {
       fileBlockStruct.protocol = 128;
       fileBlockStruct.command = 6;
       fileBlockStruct.option = 0;
-      fileBlockStruct.reserved = new byte[11];
+      fileBlockStruct.reserved = new byte[NetworkDefines.RESERVED_RECIEVE_FILEBLOCK];
     }
 
     [System.Security.Permissions.EnvironmentPermissionAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Unrestricted = true)]
@@ -433,14 +433,14 @@ namespace TestFixture.Tests.Communications
       Marshal.Copy(ptr, arr, 0, size);
       Marshal.FreeHGlobal(ptr);
 
-      return this.GenericCommand(this.HardwareAddress, arr, (short)size, out responsePacket, (short)8);
+      return this.GenericCommand(this.HardwareAddress, arr, (short)size, out responsePacket, 8);
 
     }
 
     [System.Security.Permissions.EnvironmentPermissionAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Unrestricted = true)]
-    private V15NetError ReceiveFileBlock(ref NetworkDefines.M2_COMMAND_RECIEVE_FIlEBLOCK fileBlockStruct, out object responsePacket)
+    private V15NetError ReceiveFileBlock(ref NetworkDefines.M2_COMMAND_RECIEVE_FILEBLOCK fileBlockStruct, out object responsePacket)
     {
-      int size = Marshal.SizeOf(typeof(NetworkDefines.M2_COMMAND_RECIEVE_FIlEBLOCK));
+      int size = Marshal.SizeOf(typeof(NetworkDefines.M2_COMMAND_RECIEVE_FILEBLOCK));
       byte[] arr = new byte[size];
 
       var ptr = Marshal.AllocHGlobal(size);
@@ -449,7 +449,7 @@ namespace TestFixture.Tests.Communications
       Marshal.FreeHGlobal(ptr);
 
       // The expected reply code passed here is the marshalled size of the response struct.
-      short expectedResponseCommand = (short)Marshal.SizeOf(typeof(NetworkDefines.M2_COMMAND_RECIEVE_FILEBlOCK_RESPONSE));
+      short expectedResponseCommand = (short)Marshal.SizeOf(typeof(NetworkDefines.M2_COMMAND_RECIEVE_FILEBLOCK_RESPONSE));
 
       return this.GenericCommand(this.HardwareAddress, arr, (short)size, out responsePacket, expectedResponseCommand);
     }
@@ -460,7 +460,7 @@ namespace TestFixture.Tests.Communications
       recievePacketStruct.command = 2;
       recievePacketStruct.option = 0;
       this.ConvertStringToCharArray(out recievePacketStruct.fileName, fileName);
-      recievePacketStruct.reserved = new byte[7];
+      recievePacketStruct.reserved = new byte[NetworkDefines.RESERVED_RECIEVE_FILE];
     }
 
     private volatile bool cancel;

@@ -143,10 +143,10 @@ namespace TestFixture.Label_Printing
       float partStart = topMargin + 65;
       float serialStart = partStart + 10;
 
-      var calHeight = ev.MarginBounds.Left + 9;
+      var smallTextLeft = ev.MarginBounds.Left + 9;
 
-      ev.Graphics.DrawString(this.PartNumber, printFontSmall, Brushes.Black, calHeight, partStart, new StringFormat());
-      ev.Graphics.DrawString(String.Format("SN: {0}", this.SerialNumber), printFontSmall, Brushes.Black, calHeight, serialStart, new StringFormat());
+      ev.Graphics.DrawString(this.PartNumber, printFontSmall, Brushes.Black, smallTextLeft, partStart, new StringFormat());
+      ev.Graphics.DrawString(String.Format("SN: {0}", this.SerialNumber), printFontSmall, Brushes.Black, smallTextLeft, serialStart, new StringFormat());
       printFont.Dispose();
       printFontSmall.Dispose();
 

@@ -49,24 +49,24 @@ namespace TestFixture.Utilities
                 foreach (var part in configuration.Parts)
                 {
                     bool addPartNumbertoProductLine = true;
-                    var assemblyType = result.FirstOrDefault(j => j.Value == part.AssemblyType) as AssemblyType;
+                    var assemblyType = result.FirstOrDefault(j => j.Value == part.AssemblyType);
                     if (assemblyType == null)
                     {
                         assemblyType = new AssemblyType(part.AssemblyType);
                         result.Add(assemblyType);
                     }
 
-                    var value = assemblyType.ProductDevelopments.FirstOrDefault(j => j.Value == part.ProductDevelopment);
-                    if (value == null)
+                    var productDevelopment = assemblyType.ProductDevelopments.FirstOrDefault(j => j.Value == part.ProductDevelopment);
+                    if (productDevelopment == null)
                     {
-                        value = new ProductDevelopment(assemblyType, part.ProductDevelopment);
-                        assemblyType.ProductDevelopments.Add(value);
+                        productDevelopment = new ProductDevelopment(assemblyType, part.ProductDevelopment);
+                        assemblyType.ProductDevelopments.Add(productDevelopment);
                     }
 
-                    var identifier = value.Identifiers.FirstOrDefault(j => j.Value == part.Identifier);
+                    var identifier = productDevelopment.Identifiers.FirstOrDefault(j => j.Value == part.Identifier);
                     if (identifier == null)
                     {
-                        identifier = new Identifier(value, part.Identifier);
+                        identifier = new Identifier(productDevelopment, part.Identifier);
                         identifier.Description = part.Description;
 
                         // Tests by name
@@ -118,7 +118,7 @@ namespace TestFixture.Utilities
                         // Add identifier to product development.
                         if (addPartNumbertoProductLine)
                         {
-                            value.Identifiers.Add(identifier);
+                            productDevelopment.Identifiers.Add(identifier);
                         }
                     }// IF Identifier
                 }// FOREACH part Element

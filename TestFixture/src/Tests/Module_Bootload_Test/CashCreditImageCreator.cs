@@ -41,31 +41,31 @@ namespace TestFixture.Tests.Module_Bootload_Test
         /// </summary>
         private static Dictionary<int, Point> GenerateGraph(Size moduleSize, Size displaySize)
         {
-            int xModules = displaySize.Height / moduleSize.Height;
-            int yModules = displaySize.Width / moduleSize.Width;
+            int moduleRows = displaySize.Height / moduleSize.Height;
+            int moduleColumns = displaySize.Width / moduleSize.Width;
 
             Dictionary<int, Point> graph = new Dictionary<int, Point>();
 
             int index = 0;
-            for (int x = 0; x < xModules; x++)
+            for (int row = 0; row < moduleRows; row++)
             {
-                for (int y = 0; y < yModules; y++)
+                for (int column = 0; column < moduleColumns; column++)
                 {
-                    int yPixeltopLeft = moduleSize.Height * x;
+                    int yPixelTopLeft = moduleSize.Height * row;
                     int xPixelTopLeft = -1;
 
                     //even numbered rows are left to right by visible module column
-                    if (x % 2 == 0)
+                    if (row % 2 == 0)
                     {
-                        xPixelTopLeft = moduleSize.Width * y;
+                        xPixelTopLeft = moduleSize.Width * column;
                     }
                     //odd numberedrows are right to left by visiblemodule column.
                     else
                     {
-                        xPixelTopLeft = moduleSize.Width * (yModules - 1 - y);
+                        xPixelTopLeft = moduleSize.Width * (moduleColumns - 1 - column);
                     }
 
-                    graph.Add(index, new Point(xPixelTopLeft, yPixeltopLeft));
+                    graph.Add(index, new Point(xPixelTopLeft, yPixelTopLeft));
 
                     index++;
                 }

@@ -66,7 +66,7 @@ namespace TestFixture.Tests.Module_Bootload_Test
                         {
                             //These calculations look like they are reversed, but they need to determine which byte to write to, and which bit offset in that byte.
                             double byteOffsetValue = Math.Floor((double)field[y,x] / 8);
-                            double remainder = (double)field[y,x] - (byteOffsetValue * 8);
+                            double remainder = field[y,x] - (byteOffsetValue * 8);
                             int index = (int)byteOffsetValue;
 
                             // Each field cell is unique, so each bit is set only once and the
